@@ -1002,6 +1002,7 @@ namespace VFDWindowPRG_01 {
                 }
             }
             else {
+                _command.OVER_WRITE_MODE();
                 byte[] outputData = new byte[32];
                 outputData = _command.RET_DATA(); // retrieve transmit data
                 outputMsg += "<<Overwrite>> PRT:";
@@ -1262,7 +1263,12 @@ namespace VFDWindowPRG_01 {
         /// ToolStrip menu function for opening instruction
         /// </summary>
         private void manualToolStripMenuItem1_Click(object sender, EventArgs e) { // User Manual
-            Process.Start("instruction.html");
+            if (Environment.OSVersion.Platform == PlatformID.Unix) { // Mono cannot shell-open a document: hand it to the desktop's opener
+                Process.Start("xdg-open", "instruction.html");
+            }
+            else {
+                Process.Start("instruction.html");
+            }
         }
         /// <summary>
         /// ToolStrip menu function for opening serial connection
