@@ -270,6 +270,7 @@ namespace VFDWindowPRG_01.Tests {
                 Assert.True(action.HorizontalScrollOn);
                 Assert.Empty(s.Dialogs.Messages);
             }
+            File.Delete(path);
         }
 
         [Fact]
@@ -358,6 +359,7 @@ namespace VFDWindowPRG_01.Tests {
             }
             finally {
                 Environment.SetEnvironmentVariable("PATH", path);
+                Directory.Delete(bin, true);
             }
         }
 

@@ -154,6 +154,7 @@ namespace VFDWindowPRG_01.Tests {
                 Assert.Equal(new[] { "Error, your file is wrong format. Please check your data file" }, s.Dialogs.Messages);
                 Assert.Equal("kept", s.Get<TextBox>("txtBox").Text);
             }
+            File.Delete(path);
         }
     }
 }

@@ -131,6 +131,7 @@ namespace VFDWindowPRG_01.Tests {
             image.Save(path, System.Drawing.Imaging.ImageFormat.Bmp);
             Dialogs.Then(FileName(path));
             Click(menuOrButton);
+            File.Delete(path);
         }
 
         public void Dispose() {
