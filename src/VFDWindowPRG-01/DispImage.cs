@@ -15,7 +15,7 @@ namespace VFDWindowPRG_01 {
         /// </summary>
         /// <param name="image">loaded bitmap</param>
         public void SetDispImage(Bitmap image) {
-            picBoxImage.Image = image;
+            picBoxImage.Image = new Bitmap(image);
             ClientSize = image.Size;
             ImageLoaded = true;
         }

@@ -72,6 +72,8 @@ namespace VFDWindowPRG_01.Tests {
         private readonly Socket display;
 
         public Session() {
+            // Mono's file dialog stops at a warning box when its last folder and the desktop folder are both gone
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             Form.Show();
             listener.Start();
             string port = ((IPEndPoint)listener.LocalEndpoint).Port.ToString();
