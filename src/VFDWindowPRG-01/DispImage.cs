@@ -15,7 +15,9 @@ namespace VFDWindowPRG_01 {
         /// </summary>
         /// <param name="image">loaded bitmap</param>
         public void SetDispImage(Bitmap image) {
+            Image shownImage = picBoxImage.Image;
             picBoxImage.Image = new Bitmap(image);
+            shownImage?.Dispose(); // release the bitmap shown before
             ClientSize = image.Size;
             ImageLoaded = true;
         }

@@ -665,12 +665,12 @@ namespace VFDWindowPRG_01
             UInt32 windowBTopX, UInt32 windowBTopY, UInt32 windowBWidth, UInt32 windowBHeight)
 
         {
-            Rectangle windowA = new Rectangle((int)windowATopX, (int)windowATopY, (int)windowAWidth - 1, (int)windowAHeight - 1);
-            Rectangle windowB = new Rectangle((int)windowBTopX, (int)windowBTopY, (int)windowBWidth - 1, (int)windowBHeight - 1);
+            Rectangle windowA = new Rectangle((int)windowATopX, (int)windowATopY, (int)windowAWidth, (int)windowAHeight);
+            Rectangle windowB = new Rectangle((int)windowBTopX, (int)windowBTopY, (int)windowBWidth, (int)windowBHeight);
 
             Rectangle.Intersect(windowA, windowB);
 
-            if (Rectangle.Intersect(windowA, windowB) == Rectangle.Empty)
+            if (!windowA.IntersectsWith(windowB))
             {
                 return false;
             }

@@ -59,7 +59,7 @@ namespace VFDWindowPRG_01 {
             _actionVFD = new Action();
             _dispByteData = new ByteData();
             _help = new Help();
-            _byteImageData = new byte[IMG_DATA_SIZE];
+            _byteImageData = new byte[0];
             outputMsg = string.Empty;
             imgX = 0;
             imgY = 0;
@@ -222,8 +222,8 @@ namespace VFDWindowPRG_01 {
             else { // when window 1 was not set
                 if (currentSelectedRB == 1) {
                     errmsg = "Window 1 is not enabled!";
+                    rdoBtnBase.Select();
                 }
-                rdoBtnBase.Select();
             }
             if (_vfdWindows.Window2Enable) { // when window 2 was set
                 btnEnableFlag = true;
@@ -239,8 +239,8 @@ namespace VFDWindowPRG_01 {
             else { // when window 2 was not set
                 if (currentSelectedRB == 2) {
                     errmsg = "Window 2 is not enabled!";
+                    rdoBtnBase.Select();
                 }
-                rdoBtnBase.Select();
             }
             if (_vfdWindows.Window3Enable) { // when window 3 was set
                 btnEnableFlag = true;
@@ -256,8 +256,8 @@ namespace VFDWindowPRG_01 {
             else { // when window 3 was not set
                 if (currentSelectedRB == 3) {
                     errmsg = "Window 3 is not enabled!";
+                    rdoBtnBase.Select();
                 }
-                rdoBtnBase.Select();
             }
             if (_vfdWindows.Window4Enable) { // when window 4 was set
                 btnEnableFlag = true;
@@ -273,8 +273,8 @@ namespace VFDWindowPRG_01 {
             else { // when window 4 was not set
                 if (currentSelectedRB == 4) {
                     errmsg = "Window 4 is not enabled!";
+                    rdoBtnBase.Select();
                 }
-                rdoBtnBase.Select();
             }
             rdoBtnWin1.Enabled = _vfdWindows.Window1Enable;
             rdoBtnWin2.Enabled = _vfdWindows.Window2Enable;
@@ -406,6 +406,7 @@ namespace VFDWindowPRG_01 {
                                 _dispalyImage.Show();
                             }
                             else {
+                                _byteImageData = new byte[0]; // not kept for sending
                                 MessageBox.Show("The image data size must be equal or less than your VFD size", "Error",
                                     MessageBoxButtons.OK, MessageBoxIcon.Error);
                             }
@@ -685,12 +686,11 @@ namespace VFDWindowPRG_01 {
                 openFileDialog1.InitialDirectory = MyDocumentPath;
             }
             else {
-                openFileDialog1.InitialDirectory = currentSaveFilePath;
+                openFileDialog1.InitialDirectory = Path.GetDirectoryName(currentSaveFilePath);
             }
             openFileDialog1.Filter = "txt files (*.txt)|*.txt|All files (*.*)|*.*";
             openFileDialog1.FilterIndex = 2;
             openFileDialog1.RestoreDirectory = true;
-            openFileDialog1.InitialDirectory = MyDocumentPath;
             if (openFileDialog1.ShowDialog() == DialogResult.OK) {
                 try {
                     if ((myStream = openFileDialog1.OpenFile()) != null) {
@@ -1230,6 +1230,9 @@ namespace VFDWindowPRG_01 {
                 MessageBox.Show("Please select an image first!", "Warning",
                             MessageBoxButtons.OK, MessageBoxIcon.Warning); 
                 imageDataSetting();
+                if (!imageInputCheck(_byteImageData)) { // no image was chosen
+                    return;
+                }
             }
             _command.DISPLAY_CLEAR();
             _command.CURSOR_SET(0, 0);

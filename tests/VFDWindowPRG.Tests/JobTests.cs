@@ -185,6 +185,10 @@ namespace VFDWindowPRG_01.Tests {
         [Fact]
         public void SendImage_SendsColumnBytesWithFFDoubledOnTheLink() {
             using (Session s = new Session()) {
+                s.Dialogs.Then(d => d.DialogResult = DialogResult.Cancel); // no image loaded, none chosen: nothing sent
+                s.Click("btnSendImage");
+                Assert.Equal(new[] { "Please select an image first!" }, s.Dialogs.Messages);
+                Assert.Empty(s.Received());
                 Bitmap image = new Bitmap(2, 16);
                 using (Graphics g = Graphics.FromImage(image)) {
                     g.Clear(Color.White);
