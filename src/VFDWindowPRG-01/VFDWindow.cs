@@ -276,10 +276,10 @@ namespace VFDWindowPRG_01
             UInt32 checkWidth3 = 0;
             UInt32 checkWidth4 = 0;
 
-            UInt32 checkVeticalHeight1 = 0;
-            UInt32 checkVeticalHeight2 = 0;
-            UInt32 checkVeticalHeight3 = 0;
-            UInt32 checkVeticalHeight4 = 0;
+            UInt32 checkVerticalHeight1 = 0;
+            UInt32 checkVerticalHeight2 = 0;
+            UInt32 checkVerticalHeight3 = 0;
+            UInt32 checkVerticalHeight4 = 0;
 
             string errorMsg = String.Empty;
 
@@ -305,14 +305,14 @@ namespace VFDWindowPRG_01
 
                     checkWidth1 = ((UInt32)Convert.ToUInt16(txtBoxWin1TopX.Text.ToString()) + wid1);
 
-                    checkVeticalHeight1 = Convert.ToUInt16(cmbBoxWin1TopY.Text.ToString());
-                    checkVeticalHeight1 += Convert.ToUInt16(cmbBoxWin1Height.SelectedItem.ToString());
+                    checkVerticalHeight1 = Convert.ToUInt16(cmbBoxWin1TopY.Text.ToString());
+                    checkVerticalHeight1 += Convert.ToUInt16(cmbBoxWin1Height.SelectedItem.ToString());
 
                     if (vfdX < checkWidth1)
                     {
                         errorMsg += "Please check Window 1 width\n";
                     }
-                    else if (checkVeticalHeight1 > 4)
+                    else if (checkVerticalHeight1 > 4)
                     {
                         errorMsg += "Please check Window 1 height setting\n";
                     }
@@ -348,14 +348,14 @@ namespace VFDWindowPRG_01
                     wid2 = Convert.ToUInt16(txtBoxWin2Width.Text.ToString());
                     checkWidth2 = ((UInt32)Convert.ToUInt16(txtBoxWin2TopX.Text.ToString()) + wid2);
 
-                    checkVeticalHeight2 = Convert.ToUInt16(cmbBoxWin2TopY.Text.ToString());
-                    checkVeticalHeight2 += Convert.ToUInt16(cmbBoxWin2Height.SelectedItem.ToString());
+                    checkVerticalHeight2 = Convert.ToUInt16(cmbBoxWin2TopY.Text.ToString());
+                    checkVerticalHeight2 += Convert.ToUInt16(cmbBoxWin2Height.SelectedItem.ToString());
 
                     if (vfdX < checkWidth2)
                     {
                         errorMsg += "Please check Window 2 width\n";
                     }
-                    else if (checkVeticalHeight2 > 4)
+                    else if (checkVerticalHeight2 > 4)
                     {
                         errorMsg += "Please check Window 2 height setting\n";
                     }
@@ -391,14 +391,14 @@ namespace VFDWindowPRG_01
                     wid3 = Convert.ToUInt16(txtBoxWin3Width.Text.ToString());
                     checkWidth3 = ((UInt32)Convert.ToUInt16(txtBoxWin3TopX.Text.ToString()) + wid3);
 
-                    checkVeticalHeight3 = Convert.ToUInt16(cmbBoxWin3TopY.Text.ToString());
-                    checkVeticalHeight3 += Convert.ToUInt16(cmbBoxWin3Height.SelectedItem.ToString());
+                    checkVerticalHeight3 = Convert.ToUInt16(cmbBoxWin3TopY.Text.ToString());
+                    checkVerticalHeight3 += Convert.ToUInt16(cmbBoxWin3Height.SelectedItem.ToString());
 
                     if (vfdX < checkWidth3)
                     {
                         errorMsg += "Please check Window 3 width\n";
                     }
-                    else if (checkVeticalHeight3 > 4)
+                    else if (checkVerticalHeight3 > 4)
                     {
                         errorMsg += "Please check Window 3 height setting\n";
                     }
@@ -434,14 +434,14 @@ namespace VFDWindowPRG_01
                     wid4 = Convert.ToUInt16(txtBoxWin4Width.Text.ToString());
                     checkWidth4 = ((UInt32)Convert.ToUInt16(txtBoxWin4TopX.Text.ToString()) + wid4);
 
-                    checkVeticalHeight4 = Convert.ToUInt16(cmbBoxWin4TopY.Text.ToString());
-                    checkVeticalHeight4 += Convert.ToUInt16(cmbBoxWin4Height.SelectedItem.ToString());
+                    checkVerticalHeight4 = Convert.ToUInt16(cmbBoxWin4TopY.Text.ToString());
+                    checkVerticalHeight4 += Convert.ToUInt16(cmbBoxWin4Height.SelectedItem.ToString());
 
                     if (vfdX < checkWidth4)
                     {
                         errorMsg += "Please check Window 4 width\n";
                     }
-                    else if (checkVeticalHeight4 > 4)
+                    else if (checkVerticalHeight4 > 4)
                     {
                         errorMsg += "Please check Window 4 height setting\n";
                     }

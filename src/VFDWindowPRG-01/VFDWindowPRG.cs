@@ -25,7 +25,7 @@ namespace VFDWindowPRG_01 {
         private RS232Com _rs232_Connection;
         private SerialPort _serialPort;
         private GU3000 _command;
-        private DispImage _dispalyImage;
+        private DispImage _displayImage;
         private Bitmap _bitMapImage;
         private VFDWindow _vfdWindows;
         private Action _actionVFD;
@@ -54,7 +54,7 @@ namespace VFDWindowPRG_01 {
             _tcpip_connection = new TCPIP();
             _serialPort = new SerialPort();
             _command = new GU3000();
-            _dispalyImage = new DispImage();
+            _displayImage = new DispImage();
             _vfdWindows = new VFDWindow();
             _actionVFD = new Action();
             _dispByteData = new ByteData();
@@ -309,7 +309,7 @@ namespace VFDWindowPRG_01 {
         /// </summary>
         /// <param name="img">inputting bitmap</param>
         /// <returns>converted byte array</returns>
-        private byte[] retBitpMapToByteArray(Bitmap img) {
+        private byte[] retBitMapToByteArray(Bitmap img) {
             byte[] BitImageData = new byte[img.Width * (img.Height / 8)];
             byte _tempData;
             for (int i = 0; i < img.Width; i++) {
@@ -387,9 +387,9 @@ namespace VFDWindowPRG_01 {
                     if ((myStream = openFileDialog1.OpenFile()) != null) {
                         using (myStream) {
                             _bitMapImage = new Bitmap(myStream);
-                            _dispalyImage.ImageLoaded = false;
+                            _displayImage.ImageLoaded = false;
 
-                            _byteImageData = retBitpMapToByteArray(_bitMapImage);
+                            _byteImageData = retBitMapToByteArray(_bitMapImage);
 
                             if (cmbVFDType.SelectedIndex.Equals(0)) {       // if 384x32, dispaly image size is 384x32
                                 _command.DispXDots = 384;
@@ -402,8 +402,8 @@ namespace VFDWindowPRG_01 {
                             imgX = Convert.ToUInt16(_bitMapImage.Width);
                             imgY = Convert.ToUInt16(_bitMapImage.Height / 8);
                             if (imgX <= _command.DispXDots && imgY <= (_command.DispYDots / 8)) { // bitmap size must be less than bitmap
-                                _dispalyImage.SetDispImage(_bitMapImage);
-                                _dispalyImage.Show();
+                                _displayImage.SetDispImage(_bitMapImage);
+                                _displayImage.Show();
                             }
                             else {
                                 _byteImageData = new byte[0]; // not kept for sending
@@ -677,7 +677,7 @@ namespace VFDWindowPRG_01 {
         /// <summary>
         /// tooStrip menu function for open
         /// </summary>
-        private void oepnToolStripMenuItem_Click(object sender, EventArgs e) {
+        private void openToolStripMenuItem_Click(object sender, EventArgs e) {
             Stream myStream = null;
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
             String MyDocumentPath;
@@ -1249,7 +1249,7 @@ namespace VFDWindowPRG_01 {
         /// Button function for preview the image
         /// </summary>
         private void btnPreviewImage_Click(object sender, EventArgs e) {
-            _dispalyImage.Show();
+            _displayImage.Show();
         }
         /// <summary>
         /// ComboBox for selecting VFD type

@@ -112,7 +112,7 @@ namespace VFDWindowPRG_01.Tests {
                 Assert.Equal("384x32", s.Get<ComboBox>("cmbVFDType").Text);
                 s.LoadImage(new Bitmap(400, 8));
                 Assert.Contains("The image data size must be equal or less than your VFD size", s.Dialogs.Messages);
-                Assert.False(s.Get<DispImage>("_dispalyImage").Visible);
+                Assert.False(s.Get<DispImage>("_displayImage").Visible);
             }
         }
 
@@ -163,7 +163,7 @@ namespace VFDWindowPRG_01.Tests {
         public void SelectImage_LoadsAndPreviewsTheBitmap() {
             using (Session s = new Session()) {
                 s.LoadImage(new Bitmap(100, 16));
-                DispImage preview = s.Get<DispImage>("_dispalyImage");
+                DispImage preview = s.Get<DispImage>("_displayImage");
                 Assert.True(preview.Visible);
                 Assert.True(preview.ImageLoaded);
                 Assert.Equal(new Size(100, 16), Field<PictureBox>(preview, "picBoxImage").Image.Size);
@@ -174,7 +174,7 @@ namespace VFDWindowPRG_01.Tests {
         public void PreviewImage_ShowsTheImageAgainAfterItWasClosed() {
             using (Session s = new Session()) {
                 s.LoadImage(new Bitmap(100, 16), "imageLoadToolStripMenuItem");
-                DispImage preview = s.Get<DispImage>("_dispalyImage");
+                DispImage preview = s.Get<DispImage>("_displayImage");
                 preview.Close();
                 Assert.False(preview.Visible);
                 s.Click("btnPreviewImage");
@@ -265,7 +265,7 @@ namespace VFDWindowPRG_01.Tests {
             }
             using (Session s = new Session()) {
                 s.Dialogs.Then(FileName(path));
-                s.Click("oepnToolStripMenuItem");
+                s.Click("openToolStripMenuItem");
                 Assert.Equal("Hello again", s.Get<TextBox>("txtBox").Text);
                 Assert.Equal(2, s.Get<ComboBox>("cmbBoxFontSize").SelectedIndex);
                 Action action = s.Get<Action>("_actionVFD");

@@ -150,7 +150,7 @@ namespace VFDWindowPRG_01.Tests {
             using (Session s = new Session()) {
                 s.Get<TextBox>("txtBox").Text = "kept";
                 s.Dialogs.Then(FileName(path));
-                s.Click("oepnToolStripMenuItem");
+                s.Click("openToolStripMenuItem");
                 Assert.Equal(new[] { "Error, your file is wrong format. Please check your data file" }, s.Dialogs.Messages);
                 Assert.Equal("kept", s.Get<TextBox>("txtBox").Text);
             }
