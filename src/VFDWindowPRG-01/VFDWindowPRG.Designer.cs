@@ -53,11 +53,11 @@ namespace VFDWindowPRG_01 {
             this.imageLoadToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.actionToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.deviceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.x32ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.x32ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.device384X32ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.device512X32ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.manualToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.manualToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.userManualToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.aboutVFDWindowPRGToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
@@ -414,25 +414,25 @@ namespace VFDWindowPRG_01 {
             // deviceToolStripMenuItem
             // 
             this.deviceToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.x32ToolStripMenuItem,
-            this.x32ToolStripMenuItem1});
+            this.device384X32ToolStripMenuItem,
+            this.device512X32ToolStripMenuItem});
             this.deviceToolStripMenuItem.Name = "deviceToolStripMenuItem";
             this.deviceToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
             this.deviceToolStripMenuItem.Text = "Device";
             // 
-            // x32ToolStripMenuItem
+            // device384X32ToolStripMenuItem
             // 
-            this.x32ToolStripMenuItem.Name = "x32ToolStripMenuItem";
-            this.x32ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.x32ToolStripMenuItem.Text = "384X32";
-            this.x32ToolStripMenuItem.Click += new System.EventHandler(this.x32ToolStripMenuItem_Click);
+            this.device384X32ToolStripMenuItem.Name = "device384X32ToolStripMenuItem";
+            this.device384X32ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.device384X32ToolStripMenuItem.Text = "384X32";
+            this.device384X32ToolStripMenuItem.Click += new System.EventHandler(this.device384X32ToolStripMenuItem_Click);
             // 
-            // x32ToolStripMenuItem1
+            // device512X32ToolStripMenuItem
             // 
-            this.x32ToolStripMenuItem1.Name = "x32ToolStripMenuItem1";
-            this.x32ToolStripMenuItem1.Size = new System.Drawing.Size(152, 22);
-            this.x32ToolStripMenuItem1.Text = "512X32";
-            this.x32ToolStripMenuItem1.Click += new System.EventHandler(this.x32ToolStripMenuItem1_Click);
+            this.device512X32ToolStripMenuItem.Name = "device512X32ToolStripMenuItem";
+            this.device512X32ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.device512X32ToolStripMenuItem.Text = "512X32";
+            this.device512X32ToolStripMenuItem.Click += new System.EventHandler(this.device512X32ToolStripMenuItem_Click);
             // 
             // helpToolStripMenuItem
             // 
@@ -447,17 +447,17 @@ namespace VFDWindowPRG_01 {
             // manualToolStripMenuItem
             // 
             this.manualToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.manualToolStripMenuItem1});
+            this.userManualToolStripMenuItem});
             this.manualToolStripMenuItem.Name = "manualToolStripMenuItem";
             this.manualToolStripMenuItem.Size = new System.Drawing.Size(211, 22);
             this.manualToolStripMenuItem.Text = "Manual";
             // 
-            // manualToolStripMenuItem1
+            // userManualToolStripMenuItem
             // 
-            this.manualToolStripMenuItem1.Name = "manualToolStripMenuItem1";
-            this.manualToolStripMenuItem1.Size = new System.Drawing.Size(140, 22);
-            this.manualToolStripMenuItem1.Text = "User Manual";
-            this.manualToolStripMenuItem1.Click += new System.EventHandler(this.manualToolStripMenuItem1_Click);
+            this.userManualToolStripMenuItem.Name = "userManualToolStripMenuItem";
+            this.userManualToolStripMenuItem.Size = new System.Drawing.Size(140, 22);
+            this.userManualToolStripMenuItem.Text = "User Manual";
+            this.userManualToolStripMenuItem.Click += new System.EventHandler(this.userManualToolStripMenuItem_Click);
             // 
             // toolStripSeparator1
             // 
@@ -664,8 +664,8 @@ namespace VFDWindowPRG_01 {
         private System.Windows.Forms.ToolStripMenuItem communicationToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem imageLoadToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem deviceToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem x32ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem x32ToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem device384X32ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem device512X32ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem aboutVFDWindowPRGToolStripMenuItem;
         private System.Windows.Forms.MenuStrip menuStrip1;
@@ -679,7 +679,7 @@ namespace VFDWindowPRG_01 {
         private System.Windows.Forms.Button btnSendImage;
         private System.Windows.Forms.Button btnPreviewImage;
         private System.Windows.Forms.ToolStripMenuItem manualToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem manualToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem userManualToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.ToolStripMenuItem serialCommunicationToolStripMenuItem;

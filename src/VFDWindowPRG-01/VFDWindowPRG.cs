@@ -82,7 +82,7 @@ namespace VFDWindowPRG_01 {
             StartPosition = FormStartPosition.CenterScreen;
         }
         #region Functions
-        private int setDevice() {
+        private int retDevice() {
             switch (cmbVFDType.SelectedIndex) {
                 case 0:
                 default:
@@ -776,11 +776,11 @@ namespace VFDWindowPRG_01 {
         ///  tooStrip menu function for setting the window
         /// </summary>
         private void windowsToolStripMenuItem_Click(object sender, EventArgs e) { // Window menu in tooStrip
-            if (setDevice() == 1){ 
+            if (retDevice() == 1){ 
                 _vfdWindows.vfdX = 384; 
                 _vfdWindows.vfdY = 32;
             }
-            else if (setDevice() == 2){ 
+            else if (retDevice() == 2){ 
                 _vfdWindows.vfdX = 512; 
                 _vfdWindows.vfdY = 32;
             }
@@ -789,7 +789,7 @@ namespace VFDWindowPRG_01 {
         /// <summary>
         ///  tooStrip menu function for setting the display device "GU384X32A-U4401"
         /// </summary>
-        private void x32ToolStripMenuItem_Click(object sender, EventArgs e) { // setting the display device "GU384X32A-U4401"
+        private void device384X32ToolStripMenuItem_Click(object sender, EventArgs e) { // setting the display device "GU384X32A-U4401"
             _command.DispXDots = 384;
             _command.DispYDots = 32;
             cmbVFDType.SelectedIndex = 0;
@@ -798,7 +798,7 @@ namespace VFDWindowPRG_01 {
         /// tooStrip menu function for setting the display device "GU512X32A-L4401"
 
         /// </summary>
-        private void x32ToolStripMenuItem1_Click(object sender, EventArgs e) { // setting the display device "GU512X32A-L4401"
+        private void device512X32ToolStripMenuItem_Click(object sender, EventArgs e) { // setting the display device "GU512X32A-L4401"
             _command.DispXDots = 512;
             _command.DispYDots = 32;
             cmbVFDType.SelectedIndex = 1;
@@ -884,11 +884,11 @@ namespace VFDWindowPRG_01 {
         /// Button function for create form for setting self-defining window
         /// </summary>
         private void btnWindow_Click(object sender, EventArgs e) { // Window set for VFD
-            if (setDevice() == 1) {
+            if (retDevice() == 1) {
                 _vfdWindows.vfdX = 384;
                 _vfdWindows.vfdY = 32;
             }
-            else if (setDevice() == 2) {
+            else if (retDevice() == 2) {
                 _vfdWindows.vfdX = 512;
                 _vfdWindows.vfdY = 32;
             }
@@ -1265,7 +1265,7 @@ namespace VFDWindowPRG_01 {
         /// <summary>
         /// ToolStrip menu function for opening instruction
         /// </summary>
-        private void manualToolStripMenuItem1_Click(object sender, EventArgs e) { // User Manual
+        private void userManualToolStripMenuItem_Click(object sender, EventArgs e) { // User Manual
             if (Environment.OSVersion.Platform == PlatformID.Unix) { // Mono cannot shell-open a document: hand it to the desktop's opener
                 Process.Start("xdg-open", "instruction.html");
             }

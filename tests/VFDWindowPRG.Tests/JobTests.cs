@@ -108,7 +108,7 @@ namespace VFDWindowPRG_01.Tests {
         [Fact]
         public void DisplayType_384LimitsTheImageWidth() {
             using (Session s = new Session()) {
-                s.Click("x32ToolStripMenuItem"); // Tool > Device > 384X32
+                s.Click("device384X32ToolStripMenuItem"); // Tool > Device > 384X32
                 Assert.Equal("384x32", s.Get<ComboBox>("cmbVFDType").Text);
                 s.LoadImage(new Bitmap(400, 8));
                 Assert.Contains("The image data size must be equal or less than your VFD size", s.Dialogs.Messages);
@@ -352,7 +352,7 @@ namespace VFDWindowPRG_01.Tests {
             Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
             try {
                 using (Session s = new Session()) {
-                    s.Click("manualToolStripMenuItem1");
+                    s.Click("userManualToolStripMenuItem");
                     for (int i = 0; i < 50 && !File.Exists(opened); i++) {
                         Thread.Sleep(100);
                     }
