@@ -97,9 +97,7 @@ namespace VFDWindowPRG_01 {
         /// <param name="msgSend">sending data</param>
         /// <returns>converted byte array</returns>
         private byte[] setLanguage(string msgSend) {
-            byte[] sendByte = null;
-            sendByte = _command.ConvertStrToByte(msgSend);
-            return sendByte;
+            return _command.ConvertStrToByte(msgSend);
         }
         /// <summary>
         /// return current Window
@@ -211,8 +209,7 @@ namespace VFDWindowPRG_01 {
             if (_vfdWindows.Window1Enable) { // when window 1 was set
                 btnEnableFlag = true;
                 _command.WINDOW_DEF_CANCEL(1, 1, _vfdWindows.Window1TopX, _vfdWindows.Window1TopY, _vfdWindows.Window1Width, _vfdWindows.Window1Height);
-                byte[] outputData = new byte[32];
-                outputData = _command.RET_DATA(); // retrieve transmit data
+                byte[] outputData = _command.RET_DATA(); // retrieve transmit data
                 outputMsg += "<<Window 1>> PRT:";
                 outputMsg += retByteArraytoString(outputData); // retrieve output data in GUI
                 outputMsg += ";\n";
@@ -228,8 +225,7 @@ namespace VFDWindowPRG_01 {
             if (_vfdWindows.Window2Enable) { // when window 2 was set
                 btnEnableFlag = true;
                 _command.WINDOW_DEF_CANCEL(2, 1, _vfdWindows.Window2TopX, _vfdWindows.Window2TopY, _vfdWindows.Window2Width, _vfdWindows.Window2Height);
-                byte[] outputData = new byte[32];
-                outputData = _command.RET_DATA(); // retrieve transmit data
+                byte[] outputData = _command.RET_DATA(); // retrieve transmit data
                 outputMsg += "<<Window 2>> PRT:";
                 outputMsg += retByteArraytoString(outputData); // retrieve output data in GUI
                 outputMsg += ";\n";
@@ -245,8 +241,7 @@ namespace VFDWindowPRG_01 {
             if (_vfdWindows.Window3Enable) { // when window 3 was set
                 btnEnableFlag = true;
                 _command.WINDOW_DEF_CANCEL(3, 1, _vfdWindows.Window3TopX, _vfdWindows.Window3TopY, _vfdWindows.Window3Width, _vfdWindows.Window3Height);
-                byte[] outputData = new byte[32];
-                outputData = _command.RET_DATA(); // retrieve transmit data
+                byte[] outputData = _command.RET_DATA(); // retrieve transmit data
                 outputMsg += "<<Window 3>> PRT:";
                 outputMsg += retByteArraytoString(outputData); // retrieve output data in GUI
                 outputMsg += ";\n";
@@ -262,8 +257,7 @@ namespace VFDWindowPRG_01 {
             if (_vfdWindows.Window4Enable) { // when window 4 was set
                 btnEnableFlag = true;
                 _command.WINDOW_DEF_CANCEL(4, 1, _vfdWindows.Window4TopX, _vfdWindows.Window4TopY, _vfdWindows.Window4Width, _vfdWindows.Window4Height);
-                byte[] outputData = new byte[32];
-                outputData = _command.RET_DATA(); // retrieve transmit data
+                byte[] outputData = _command.RET_DATA(); // retrieve transmit data
                 outputMsg += "<<Window 4>> PRT:";
                 outputMsg += retByteArraytoString(outputData); // retrieve output data in GUI
                 outputMsg += ";\n";
@@ -291,13 +285,12 @@ namespace VFDWindowPRG_01 {
         /// <param name="currentWindow">current window number</param>
         private void setCurrentWindow(byte currentWindow) { // set curnet window
             _command.CURRENT_WINDOW(currentWindow);
-            byte[] outputData = new byte[32];
-            outputData = _command.RET_DATA(); // retrieve transmit data
+            byte[] outputData = _command.RET_DATA(); // retrieve transmit data
             if (currentWindow == 0) {
                 outputMsg += "<<Set Base Window>> PRT:";
             }
             else {
-                outputMsg += "<<Set Window " + Convert.ToInt16(currentWindow) + ">> PRT:";
+                outputMsg += "<<Set Window " + currentWindow + ">> PRT:";
             }
             outputMsg += retByteArraytoString(outputData); // retrieve output data in GUI
             outputMsg += ";\n";
@@ -377,11 +370,10 @@ namespace VFDWindowPRG_01 {
         private void imageDataSetting() {
             Stream myStream = null;
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
-            String MyDocumentPath = Environment.GetFolderPath(Environment.SpecialFolder.MyPictures);
             openFileDialog1.Filter = "image files (*.bmp)|*.bmp|All files (*.*)|*.*";
             openFileDialog1.FilterIndex = 2;
             openFileDialog1.RestoreDirectory = true;
-            openFileDialog1.InitialDirectory = MyDocumentPath;
+            openFileDialog1.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyPictures);
             if (openFileDialog1.ShowDialog() == DialogResult.OK) {
                 try {
                     if ((myStream = openFileDialog1.OpenFile()) != null) {
@@ -426,7 +418,7 @@ namespace VFDWindowPRG_01 {
             // try port open
             if (!_serialPort.IsOpen) {
                 try {
-                    _serialPort.PortName = _rs232_Connection.PortName.ToString();
+                    _serialPort.PortName = _rs232_Connection.PortName;
                     _serialPort.BaudRate = int.Parse(_rs232_Connection.BaudRateSet);
                     _serialPort.Parity = (Parity)Enum.Parse(typeof(Parity), _rs232_Connection.ParityBit); // parse string to enum
                     _serialPort.DataBits = int.Parse(_rs232_Connection.DataBit);
@@ -452,7 +444,7 @@ namespace VFDWindowPRG_01 {
                 case (int)connectionType.serial:
                     if (!_serialPort.IsOpen) {
                         try {
-                            _serialPort.PortName = _rs232_Connection.PortName.ToString();
+                            _serialPort.PortName = _rs232_Connection.PortName;
                             _serialPort.BaudRate = int.Parse(_rs232_Connection.BaudRateSet);
                             _serialPort.Parity = (Parity)Enum.Parse(typeof(Parity), _rs232_Connection.ParityBit); // parse string to enum
                             _serialPort.DataBits = int.Parse(_rs232_Connection.DataBit);
@@ -615,10 +607,8 @@ namespace VFDWindowPRG_01 {
         private void saveAsFunction() {
             Stream myStream;
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
-            String MyDocumentPath;
-            MyDocumentPath = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             if (currentSaveFilePath.Equals(string.Empty)) {
-                saveFileDialog1.InitialDirectory = MyDocumentPath;
+                saveFileDialog1.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             }
             else {
                 saveFileDialog1.InitialDirectory = Path.GetDirectoryName(currentSaveFilePath);
@@ -632,15 +622,14 @@ namespace VFDWindowPRG_01 {
                 if ((myStream = saveFileDialog1.OpenFile()) != null) {
                     using (StreamWriter outputFile = new StreamWriter(myStream)) {
 
-                        string saveData = string.Empty;
-                        saveData = "VFDWindowPRG Ver. 1.0" + Environment.NewLine;
+                        string saveData = "VFDWindowPRG Ver. 1.0" + Environment.NewLine;
                         saveData += _vfdWindows.retSavingInfo() + Environment.NewLine;
                         saveData += cmbVFDType.SelectedIndex.ToString() + Environment.NewLine;
                         saveData += cmbBoxFontSize.SelectedIndex.ToString() + Environment.NewLine;
                         saveData += cmbInterFont.SelectedIndex.ToString() + Environment.NewLine;
                         saveData += _actionVFD.retGUIData() + Environment.NewLine;
-                        saveData += txtBox.Text.ToString() + Environment.NewLine;
-                        outputFile.WriteLine(saveData.ToString());
+                        saveData += txtBox.Text + Environment.NewLine;
+                        outputFile.WriteLine(saveData);
                     }
                     currentSaveFilePath = Path.GetFullPath(saveFileDialog1.FileName);
                     currentSaveFileName = Path.GetFileName(saveFileDialog1.FileName);
@@ -654,16 +643,15 @@ namespace VFDWindowPRG_01 {
         /// </summary>
         private void saveFunction() {
             try {
-                TextWriter outputFile = new StreamWriter(currentSaveFilePath.ToString());
-                string saveData = string.Empty;
-                saveData = "VFDWindowPRG Ver. 1.0" + Environment.NewLine;
+                TextWriter outputFile = new StreamWriter(currentSaveFilePath);
+                string saveData = "VFDWindowPRG Ver. 1.0" + Environment.NewLine;
                 saveData += _vfdWindows.retSavingInfo() + Environment.NewLine;
                 saveData += cmbVFDType.SelectedIndex.ToString() + Environment.NewLine;
                 saveData += cmbBoxFontSize.SelectedIndex.ToString() + Environment.NewLine;
                 saveData += cmbInterFont.SelectedIndex.ToString() + Environment.NewLine;
                 saveData += _actionVFD.retGUIData() + Environment.NewLine;
-                saveData += txtBox.Text.ToString() + Environment.NewLine;
-                outputFile.WriteLine(saveData.ToString());
+                saveData += txtBox.Text + Environment.NewLine;
+                outputFile.WriteLine(saveData);
                 outputFile.Close();
             }
             catch (Exception Error) {
@@ -680,10 +668,8 @@ namespace VFDWindowPRG_01 {
         private void openToolStripMenuItem_Click(object sender, EventArgs e) {
             Stream myStream = null;
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
-            String MyDocumentPath;
-            MyDocumentPath = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             if (currentSaveFilePath.Length == 0) {
-                openFileDialog1.InitialDirectory = MyDocumentPath;
+                openFileDialog1.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             }
             else {
                 openFileDialog1.InitialDirectory = Path.GetDirectoryName(currentSaveFilePath);
@@ -719,19 +705,19 @@ namespace VFDWindowPRG_01 {
                                         }
                                     }
                                     else if (loadID == 1) {
-                                        cmbVFDType.SelectedIndex = (int)Convert.ToInt16(loadData);
+                                        cmbVFDType.SelectedIndex = Convert.ToInt16(loadData);
                                     }
                                     else if (loadID == 2) {
-                                        cmbBoxFontSize.SelectedIndex = (int)Convert.ToInt16(loadData);
+                                        cmbBoxFontSize.SelectedIndex = Convert.ToInt16(loadData);
                                     }
                                     else if (loadID == 3) {
-                                        cmbInterFont.SelectedIndex = (int)Convert.ToInt16(loadData);
+                                        cmbInterFont.SelectedIndex = Convert.ToInt16(loadData);
                                     }
                                     else if (loadID == 4) {
                                         _actionVFD.setData(loadData);
                                     }
                                     else if (loadID == 5) {
-                                        txtBox.Text = loadData.ToString();
+                                        txtBox.Text = loadData;
                                     }
                                     loadID++;
                                 }
@@ -822,16 +808,13 @@ namespace VFDWindowPRG_01 {
                         MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;          
             }
-            string str = string.Empty;
-            byte[] inputData = new byte[1024];
-            str = txtBox.Text.ToString();
+            string str = txtBox.Text;
             if (_actionVFD.HorizontalScrollOn) {
                 str = retHorizontalScrollSingleStr(str, cmbBoxFontSize.SelectedItem.ToString());
             }
-            inputData = ConvertToByte(str);
-            byte[] outputData = new byte[32];
+            byte[] inputData = ConvertToByte(str);
             _command.SET_DATA(inputData);
-            outputData = _command.RET_DATA(); // retrieve transmit data
+            byte[] outputData = _command.RET_DATA(); // retrieve transmit data
             outputMsg += "<<Send>> PRT:";
             outputMsg += retByteArraytoString(outputData); // retrieve output data in GUI
             outputMsg += ";\n";
@@ -900,13 +883,12 @@ namespace VFDWindowPRG_01 {
         private void btnClearDisplay_Click(object sender, EventArgs e) { // display clear
             byte currentSelectedRB = retCurrentWindow();
             _command.DISPLAY_CLEAR();
-            byte[] outputData = new byte[32];
-            outputData = _command.RET_DATA(); // retrieve transmit data
+            byte[] outputData = _command.RET_DATA(); // retrieve transmit data
             if (currentSelectedRB == 0) {
                 outputMsg += "<<Clear Base Window>> PRT:";
             }
             else {
-                outputMsg += "<<Clear Window " + Convert.ToInt16(currentSelectedRB) + ">> PRT:";
+                outputMsg += "<<Clear Window " + currentSelectedRB + ">> PRT:";
             }
             outputMsg += retByteArraytoString(outputData); // retrieve output data in GUI
             outputMsg += ";\n";
@@ -920,8 +902,7 @@ namespace VFDWindowPRG_01 {
             DialogResult result = MessageBox.Show("Do you really clear all Window data?", "Clear Window", MessageBoxButtons.YesNo);
             if (result == DialogResult.Yes) {
                 _command.WINDOW_DEF_CANCEL(1, 0, 0, 0, 0, 0);
-                byte[] outputData = new byte[32];
-                outputData = _command.RET_DATA(); // retrieve transmit data
+                byte[] outputData = _command.RET_DATA(); // retrieve transmit data
                 outputMsg += "<<Window 1>> PRT:";
                 outputMsg += retByteArraytoString(outputData); // retrieve output data in GUI
                 outputMsg += ";\n";
@@ -986,16 +967,14 @@ namespace VFDWindowPRG_01 {
                     if (_actionVFD.HorizontalScrollOn) {
                         _command.HOR_SCROLL_MODE_ON();
                     }
-                    byte[] outputData = new byte[32];
-                    outputData = _command.RET_DATA(); // retrieve transmit data
+                    byte[] outputData = _command.RET_DATA(); // retrieve transmit data
                     outputMsg += "<<Horizontal Scroll>> PRT:";
                     outputMsg += retByteArraytoString(outputData);
                     outputMsg += ";\n";
                 }
                 else{
                     _command.VER_SCROLL_MODE();
-                    byte[] outputData = new byte[32];
-                    outputData = _command.RET_DATA(); // retrieve transmit data
+                    byte[] outputData = _command.RET_DATA(); // retrieve transmit data
                     outputMsg += "<<Vertical Scroll>> PRT:";
                     outputMsg += retByteArraytoString(outputData);
                     outputMsg += ";\n";
@@ -1003,8 +982,7 @@ namespace VFDWindowPRG_01 {
             }
             else {
                 _command.OVER_WRITE_MODE();
-                byte[] outputData = new byte[32];
-                outputData = _command.RET_DATA(); // retrieve transmit data
+                byte[] outputData = _command.RET_DATA(); // retrieve transmit data
                 outputMsg += "<<Overwrite>> PRT:";
                 outputMsg += retByteArraytoString(outputData);
                 outputMsg += ";\n";
@@ -1103,8 +1081,7 @@ namespace VFDWindowPRG_01 {
                     break;
             }
             _command.FONT_SIZE(_fontSize);
-            byte[] outputData = new byte[32];
-            outputData = _command.RET_DATA(); // retrieve transmit data
+            byte[] outputData = _command.RET_DATA(); // retrieve transmit data
             outputMsg += "<<FONT SIZE>> PRT:";
             outputMsg += retByteArraytoString(outputData); // retrieve output data in GUI
             outputMsg += ";\n";
@@ -1203,8 +1180,7 @@ namespace VFDWindowPRG_01 {
                     _command.CHARACTER_TABLE_TYPE((byte)characterTableType.Normal);
                     break;
             }
-            byte[] outputData = new byte[32];
-            outputData = _command.RET_DATA(); // retrieve transmit data
+            byte[] outputData = _command.RET_DATA(); // retrieve transmit data
             outputMsg += "<<Languange >> PRT:";
             outputMsg += retByteArraytoString(outputData); // retrieve output data in GUI
             outputMsg += ";\n";
@@ -1237,8 +1213,7 @@ namespace VFDWindowPRG_01 {
             _command.DISPLAY_CLEAR();
             _command.CURSOR_SET(0, 0);
             _command.REALTIME_IMAGE_DISP(imgX, imgY, _byteImageData);
-            byte[] outputData = new byte[32];
-            outputData = _command.RET_DATA(); // retrieve transmit data
+            byte[] outputData = _command.RET_DATA(); // retrieve transmit data
             outputMsg += "<<Image send>> PRT:";
             outputMsg += retByteArraytoString(outputData); // retrieve output data in GUI
             outputMsg += ";\n";
@@ -1306,12 +1281,12 @@ namespace VFDWindowPRG_01 {
                     lblConnection.Text = "TCP/IP";
                 }
                 catch (SocketException err) { // socket connection error
-                    if (err.SocketErrorCode.ToString() == "ConnectionRefused")
+                    if (err.SocketErrorCode == SocketError.ConnectionRefused)
                     {
                         MessageBox.Show("The connection failed because the host is occupied");
                     }
 
-                    if (err.SocketErrorCode.ToString() == "TimedOut")
+                    if (err.SocketErrorCode == SocketError.TimedOut)
                     {
                         MessageBox.Show("The connection failed because the host has no response");
                     }
