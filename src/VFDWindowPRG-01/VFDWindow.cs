@@ -285,27 +285,27 @@ namespace VFDWindowPRG_01
 
             UInt16 result = 0;
 
-            bool boolCheck1 = UInt16.TryParse(this.txtBoxWin1Width.Text.ToString(), out result);
-            bool boolCheck2 = UInt16.TryParse(this.txtBoxWin2Width.Text.ToString(), out result);
-            bool boolCheck3 = UInt16.TryParse(this.txtBoxWin3Width.Text.ToString(), out result);
-            bool boolCheck4 = UInt16.TryParse(this.txtBoxWin4Width.Text.ToString(), out result);
+            bool boolCheck1 = UInt16.TryParse(this.txtBoxWin1Width.Text, out result);
+            bool boolCheck2 = UInt16.TryParse(this.txtBoxWin2Width.Text, out result);
+            bool boolCheck3 = UInt16.TryParse(this.txtBoxWin3Width.Text, out result);
+            bool boolCheck4 = UInt16.TryParse(this.txtBoxWin4Width.Text, out result);
 
-            bool boolCheckTopX1 = UInt16.TryParse(this.txtBoxWin1TopX.Text.ToString(), out result);
-            bool boolCheckTopX2 = UInt16.TryParse(this.txtBoxWin2TopX.Text.ToString(), out result);
-            bool boolCheckTopX3 = UInt16.TryParse(this.txtBoxWin3TopX.Text.ToString(), out result);
-            bool boolCheckTopX4 = UInt16.TryParse(this.txtBoxWin4TopX.Text.ToString(), out result);
+            bool boolCheckTopX1 = UInt16.TryParse(this.txtBoxWin1TopX.Text, out result);
+            bool boolCheckTopX2 = UInt16.TryParse(this.txtBoxWin2TopX.Text, out result);
+            bool boolCheckTopX3 = UInt16.TryParse(this.txtBoxWin3TopX.Text, out result);
+            bool boolCheckTopX4 = UInt16.TryParse(this.txtBoxWin4TopX.Text, out result);
 
             if (boolCheck1 && boolCheckTopX1 != false)
             {
                 if (!String.IsNullOrEmpty(txtBoxWin1Width.Text) &&
                     !String.IsNullOrEmpty(txtBoxWin1TopX.Text) &&
-                    Convert.ToUInt16(txtBoxWin1Width.Text.ToString()) != 0)
+                    Convert.ToUInt16(txtBoxWin1Width.Text) != 0)
                 {
-                    wid1 = Convert.ToUInt16(txtBoxWin1Width.Text.ToString());
+                    wid1 = Convert.ToUInt16(txtBoxWin1Width.Text);
 
-                    checkWidth1 = ((UInt32)Convert.ToUInt16(txtBoxWin1TopX.Text.ToString()) + wid1);
+                    checkWidth1 = Convert.ToUInt16(txtBoxWin1TopX.Text) + wid1;
 
-                    checkVerticalHeight1 = Convert.ToUInt16(cmbBoxWin1TopY.Text.ToString());
+                    checkVerticalHeight1 = Convert.ToUInt16(cmbBoxWin1TopY.Text);
                     checkVerticalHeight1 += Convert.ToUInt16(cmbBoxWin1Height.SelectedItem.ToString());
 
                     if (vfdX < checkWidth1)
@@ -318,9 +318,9 @@ namespace VFDWindowPRG_01
                     }
                     else
                     {
-                        this.Window1TopX = Convert.ToUInt16(txtBoxWin1TopX.Text.ToString());
-                        this.Window1TopY = Convert.ToUInt16(cmbBoxWin1TopY.Text.ToString());
-                        this.Window1Width = Convert.ToUInt16(txtBoxWin1Width.Text.ToString());
+                        this.Window1TopX = Convert.ToUInt16(txtBoxWin1TopX.Text);
+                        this.Window1TopY = Convert.ToUInt16(cmbBoxWin1TopY.Text);
+                        this.Window1Width = Convert.ToUInt16(txtBoxWin1Width.Text);
                         this.Window1Height = Convert.ToUInt16(cmbBoxWin1Height.SelectedItem.ToString());
                         this.window1Enable = true;
                     }
@@ -343,12 +343,12 @@ namespace VFDWindowPRG_01
             {
                 if (!String.IsNullOrEmpty(txtBoxWin2Width.Text) &&
                     !String.IsNullOrEmpty(txtBoxWin2TopX.Text) &&
-                    Convert.ToUInt16(txtBoxWin2Width.Text.ToString()) != 0)
+                    Convert.ToUInt16(txtBoxWin2Width.Text) != 0)
                 {
-                    wid2 = Convert.ToUInt16(txtBoxWin2Width.Text.ToString());
-                    checkWidth2 = ((UInt32)Convert.ToUInt16(txtBoxWin2TopX.Text.ToString()) + wid2);
+                    wid2 = Convert.ToUInt16(txtBoxWin2Width.Text);
+                    checkWidth2 = Convert.ToUInt16(txtBoxWin2TopX.Text) + wid2;
 
-                    checkVerticalHeight2 = Convert.ToUInt16(cmbBoxWin2TopY.Text.ToString());
+                    checkVerticalHeight2 = Convert.ToUInt16(cmbBoxWin2TopY.Text);
                     checkVerticalHeight2 += Convert.ToUInt16(cmbBoxWin2Height.SelectedItem.ToString());
 
                     if (vfdX < checkWidth2)
@@ -361,9 +361,9 @@ namespace VFDWindowPRG_01
                     }
                     else
                     {
-                        this.Window2TopX = Convert.ToUInt16(txtBoxWin2TopX.Text.ToString());
-                        this.Window2TopY = Convert.ToUInt16(cmbBoxWin2TopY.Text.ToString());
-                        this.Window2Width = Convert.ToUInt16(txtBoxWin2Width.Text.ToString());
+                        this.Window2TopX = Convert.ToUInt16(txtBoxWin2TopX.Text);
+                        this.Window2TopY = Convert.ToUInt16(cmbBoxWin2TopY.Text);
+                        this.Window2Width = Convert.ToUInt16(txtBoxWin2Width.Text);
                         this.Window2Height = Convert.ToUInt16(cmbBoxWin2Height.SelectedItem.ToString());
                         this.window2Enable = true;
                     }
@@ -386,12 +386,12 @@ namespace VFDWindowPRG_01
             {
                 if (!String.IsNullOrEmpty(txtBoxWin3Width.Text) &&
                     !String.IsNullOrEmpty(txtBoxWin3TopX.Text) &&
-                    Convert.ToUInt16(txtBoxWin3Width.Text.ToString()) != 0)
+                    Convert.ToUInt16(txtBoxWin3Width.Text) != 0)
                 {
-                    wid3 = Convert.ToUInt16(txtBoxWin3Width.Text.ToString());
-                    checkWidth3 = ((UInt32)Convert.ToUInt16(txtBoxWin3TopX.Text.ToString()) + wid3);
+                    wid3 = Convert.ToUInt16(txtBoxWin3Width.Text);
+                    checkWidth3 = Convert.ToUInt16(txtBoxWin3TopX.Text) + wid3;
 
-                    checkVerticalHeight3 = Convert.ToUInt16(cmbBoxWin3TopY.Text.ToString());
+                    checkVerticalHeight3 = Convert.ToUInt16(cmbBoxWin3TopY.Text);
                     checkVerticalHeight3 += Convert.ToUInt16(cmbBoxWin3Height.SelectedItem.ToString());
 
                     if (vfdX < checkWidth3)
@@ -404,9 +404,9 @@ namespace VFDWindowPRG_01
                     }
                     else
                     {
-                        this.Window3TopX = Convert.ToUInt16(txtBoxWin3TopX.Text.ToString());
-                        this.Window3TopY = Convert.ToUInt16(cmbBoxWin3TopY.Text.ToString());
-                        this.Window3Width = Convert.ToUInt16(txtBoxWin3Width.Text.ToString());
+                        this.Window3TopX = Convert.ToUInt16(txtBoxWin3TopX.Text);
+                        this.Window3TopY = Convert.ToUInt16(cmbBoxWin3TopY.Text);
+                        this.Window3Width = Convert.ToUInt16(txtBoxWin3Width.Text);
                         this.Window3Height = Convert.ToUInt16(cmbBoxWin3Height.SelectedItem.ToString());
                         this.window3Enable = true;
                     }
@@ -429,12 +429,12 @@ namespace VFDWindowPRG_01
             {
                 if (!String.IsNullOrEmpty(txtBoxWin4Width.Text) &&
                     !String.IsNullOrEmpty(txtBoxWin4TopX.Text) &&
-                    Convert.ToUInt16(txtBoxWin4Width.Text.ToString()) != 0)
+                    Convert.ToUInt16(txtBoxWin4Width.Text) != 0)
                 {
-                    wid4 = Convert.ToUInt16(txtBoxWin4Width.Text.ToString());
-                    checkWidth4 = ((UInt32)Convert.ToUInt16(txtBoxWin4TopX.Text.ToString()) + wid4);
+                    wid4 = Convert.ToUInt16(txtBoxWin4Width.Text);
+                    checkWidth4 = Convert.ToUInt16(txtBoxWin4TopX.Text) + wid4;
 
-                    checkVerticalHeight4 = Convert.ToUInt16(cmbBoxWin4TopY.Text.ToString());
+                    checkVerticalHeight4 = Convert.ToUInt16(cmbBoxWin4TopY.Text);
                     checkVerticalHeight4 += Convert.ToUInt16(cmbBoxWin4Height.SelectedItem.ToString());
 
                     if (vfdX < checkWidth4)
@@ -447,9 +447,9 @@ namespace VFDWindowPRG_01
                     }
                     else
                     {
-                        this.Window4TopX = Convert.ToUInt16(txtBoxWin4TopX.Text.ToString());
-                        this.Window4TopY = Convert.ToUInt16(cmbBoxWin4TopY.Text.ToString());
-                        this.Window4Width = Convert.ToUInt16(txtBoxWin4Width.Text.ToString());
+                        this.Window4TopX = Convert.ToUInt16(txtBoxWin4TopX.Text);
+                        this.Window4TopY = Convert.ToUInt16(cmbBoxWin4TopY.Text);
+                        this.Window4Width = Convert.ToUInt16(txtBoxWin4Width.Text);
                         this.Window4Height = Convert.ToUInt16(cmbBoxWin4Height.SelectedItem.ToString());
                         this.window4Enable = true;
                     }
@@ -583,27 +583,27 @@ namespace VFDWindowPRG_01
             string retStr = String.Empty;
 
             retStr += "Window 1,";
-            retStr += txtBoxWin1TopX.Text.ToString() + ",";
+            retStr += txtBoxWin1TopX.Text + ",";
             retStr += cmbBoxWin1TopY.SelectedIndex.ToString() + ",";
-            retStr += txtBoxWin1Width.Text.ToString() + ",";
+            retStr += txtBoxWin1Width.Text + ",";
             retStr += cmbBoxWin1Height.SelectedIndex.ToString() + ",";
 
             retStr += "Window 2,";
-            retStr += txtBoxWin2TopX.Text.ToString() + ",";
+            retStr += txtBoxWin2TopX.Text + ",";
             retStr += cmbBoxWin2TopY.SelectedIndex.ToString() + ",";
-            retStr += txtBoxWin2Width.Text.ToString() + ",";
+            retStr += txtBoxWin2Width.Text + ",";
             retStr += cmbBoxWin2Height.SelectedIndex.ToString() + ",";
 
             retStr += "Window 3,";
-            retStr += txtBoxWin3TopX.Text.ToString() + ",";
+            retStr += txtBoxWin3TopX.Text + ",";
             retStr += cmbBoxWin3TopY.SelectedIndex.ToString() + ",";
-            retStr += txtBoxWin3Width.Text.ToString() + ",";
+            retStr += txtBoxWin3Width.Text + ",";
             retStr += cmbBoxWin3Height.SelectedIndex.ToString() + ",";
 
             retStr += "Window 4,";
-            retStr += txtBoxWin4TopX.Text.ToString() + ",";
+            retStr += txtBoxWin4TopX.Text + ",";
             retStr += cmbBoxWin4TopY.SelectedIndex.ToString() + ",";
-            retStr += txtBoxWin4Width.Text.ToString() + ",";
+            retStr += txtBoxWin4Width.Text + ",";
             retStr += cmbBoxWin4Height.SelectedIndex.ToString();
 
             return retStr;
@@ -613,13 +613,9 @@ namespace VFDWindowPRG_01
         {
             string[] split;
 
-            string tempStr;
-
             int i;
 
-            tempStr = dataInput;
-
-            split = tempStr.Split(new char[] { ',' });
+            split = dataInput.Split(new char[] { ',' });
 
             for (i = 0; i < split.Length; i++)
             {
@@ -667,8 +663,6 @@ namespace VFDWindowPRG_01
         {
             Rectangle windowA = new Rectangle((int)windowATopX, (int)windowATopY, (int)windowAWidth, (int)windowAHeight);
             Rectangle windowB = new Rectangle((int)windowBTopX, (int)windowBTopY, (int)windowBWidth, (int)windowBHeight);
-
-            Rectangle.Intersect(windowA, windowB);
 
             if (!windowA.IntersectsWith(windowB))
             {
